@@ -1,0 +1,39 @@
+using Android.Gms.Ads;
+using Android.Views;
+
+namespace OudDozanNew
+{
+    class MyAdListener : AdListener
+    {
+        private int count = 0;
+        private AdView adview;
+        private AdRequest req;
+
+        public MyAdListener(AdView adview, AdRequest req)
+        {
+            this.adview = adview;
+            this.req = req;
+        }
+
+        /// <summary>
+        /// Retries only on error code 3, at most ten times in total for this listener; other errors
+        /// stop loading.
+        /// </summary>
+        public override void OnAdFailedToLoad(int errorCode)
+        {
+            if (errorCode == 3 && count < 10)
+            {
+                count++;
+                AdRequest request = new AdRequest.Builder().AddTestDevice("YOUR_TEST_DEVICE_ID").Build();
+                adview.AdListener = this;
+                adview.LoadAd(request);
+            }
+        }
+
+        public override void OnAdLoaded()
+        {
+            // The banner is shown only after an ad has loaded.
+            adview.Visibility = ViewStates.Visible;
+        }
+    }
+}
