@@ -28,6 +28,7 @@ using Firebase.Analytics;
 using Java.Util;
 using System.Linq;
 using Android.Content.Res;
+using Android.Runtime;
 using Thread = System.Threading.Thread;
 using Exception = System.Exception;
 using AlertDialog = Android.App.AlertDialog;

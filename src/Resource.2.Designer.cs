@@ -867,6 +867,24 @@ namespace OudDozanNew {
 			// aapt resource value: 0x7f020076
 			public const int whiteBackground = 2130837622;
 			
+			// aapt resource value: 0x7f02007f
+			public const int btm2 = 2130837631;
+			
+			// aapt resource value: 0x7f020080
+			public const int btnbote = 2130837632;
+			
+			// aapt resource value: 0x7f020081
+			public const int icon = 2130837633;
+			
+			// aapt resource value: 0x7f020082
+			public const int settingicon = 2130837634;
+			
+			// aapt resource value: 0x7f020083
+			public const int sound_off1 = 2130837635;
+			
+			// aapt resource value: 0x7f020084
+			public const int sound_off2 = 2130837636;
+			
 			static Drawable() {
 				Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -1607,6 +1625,78 @@ namespace OudDozanNew {
 			// aapt resource value: 0x7f0c002e
 			public const int wrap_content = 2131492910;
 			
+			// aapt resource value: 0x7f0c00f3
+			public const int Frequency = 2131493107;
+			
+			// aapt resource value: 0x7f0c00f4
+			public const int adView = 2131493108;
+			
+			// aapt resource value: 0x7f0c00f5
+			public const int imgArrow = 2131493109;
+			
+			// aapt resource value: 0x7f0c00f6
+			public const int img_sett = 2131493110;
+			
+			// aapt resource value: 0x7f0c00f7
+			public const int imgsound = 2131493111;
+			
+			// aapt resource value: 0x7f0c00f8
+			public const int item1 = 2131493112;
+			
+			// aapt resource value: 0x7f0c00f9
+			public const int item2 = 2131493113;
+			
+			// aapt resource value: 0x7f0c00fa
+			public const int item3 = 2131493114;
+			
+			// aapt resource value: 0x7f0c00fb
+			public const int item_ar = 2131493115;
+			
+			// aapt resource value: 0x7f0c00fc
+			public const int item_en = 2131493116;
+			
+			// aapt resource value: 0x7f0c00fd
+			public const int item_sp = 2131493117;
+			
+			// aapt resource value: 0x7f0c00fe
+			public const int item_tu = 2131493118;
+			
+			// aapt resource value: 0x7f0c00ff
+			public const int layoutAboutUs = 2131493119;
+			
+			// aapt resource value: 0x7f0c0100
+			public const int layoutNoteType = 2131493120;
+			
+			// aapt resource value: 0x7f0c0101
+			public const int lyrDraw = 2131493121;
+			
+			// aapt resource value: 0x7f0c0102
+			public const int pager = 2131493122;
+			
+			// aapt resource value: 0x7f0c0103
+			public const int txtDefirence = 2131493123;
+			
+			// aapt resource value: 0x7f0c0104
+			public const int txtNote = 2131493124;
+			
+			// aapt resource value: 0x7f0c0105
+			public const int txtNotetType = 2131493125;
+			
+			// aapt resource value: 0x7f0c0106
+			public const int txtRec = 2131493126;
+			
+			// aapt resource value: 0x7f0c0107
+			public const int txt_auto_man = 2131493127;
+			
+			// aapt resource value: 0x7f0c0108
+			public const int txt_mode = 2131493128;
+			
+			// aapt resource value: 0x7f0c0109
+			public const int txtlang = 2131493129;
+			
+			// aapt resource value: 0x7f0c010a
+			public const int txttime = 2131493130;
+			
 			static Id() {
 				Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -1862,6 +1952,18 @@ namespace OudDozanNew {
 			
 			// aapt resource value: 0x7f040042
 			public const int tooltip = 2130968642;
+			
+			// aapt resource value: 0x7f040043
+			public const int _alert_message = 2130968643;
+			
+			// aapt resource value: 0x7f040044
+			public const int activity_main = 2130968644;
+			
+			// aapt resource value: 0x7f040045
+			public const int item_pager_notes = 2130968645;
+			
+			// aapt resource value: 0x7f040046
+			public const int item_setting = 2130968646;
 			
 			static Layout() {
 				Android.Runtime.ResourceIdManager.UpdateIdValues();

@@ -11,6 +11,10 @@ namespace OudDozanNew {
 			
 			public const int menuedit = 2131689474;
 			
+			public const int popup_lang = 2131689475;
+			
+			public const int popup_menu = 2131689476;
+			
 			static Menu() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -35,6 +39,8 @@ namespace OudDozanNew {
 		
 		public class Raw {
 			public const int true1 = 2131165184;
+			
+			public const int oudsound = 2131165185;
 			
 			static Raw() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -322,11 +328,127 @@ namespace OudDozanNew {
 			
 			public const int s6 = 2131230733;
 			
+			
+			public const int ARA = 2131230812;
+			
+			
+			public const int ChangeConcertFreq = 2131230813;
+			
+			
+			public const int ENG = 2131230814;
+			
+			
+			public const int SPA = 2131230815;
+			
+			
+			public const int Sure = 2131230816;
+			
+			
+			public const int TUR = 2131230817;
+			
+			
+			public const int ValidConcert = 2131230818;
+			
+			
+			public const int ani = 2131230819;
+			
+			
+			public const int auto = 2131230820;
+			
+			
+			public const int err_permison = 2131230821;
+			
+			
+			public const int man = 2131230822;
+			
+			
+			public const int middle = 2131230823;
+			
+			
+			public const int no = 2131230824;
+			
+			
+			public const int num = 2131230825;
+			
+			
+			public const int rec_txt = 2131230826;
+			
+			
+			public const int sin = 2131230827;
+			
+			
+			public const int sout = 2131230828;
+			
+			
+			public const int sss = 2131230829;
+			
+			
+			public const int upd_button = 2131230830;
+			
+			
+			public const int upd_text = 2131230831;
+			
 			static String() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
 			
 			private String() {
+			}
+		}
+		
+		public class Style {
+			public const int AlertDialogTheme = 2131362185;
+			
+			static Style() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Style() {
+			}
+		}
+		
+		public partial class Styleable {
+			public static int[] ActionBar = new int[] { };
+			public static int[] ActionBarLayout = new int[] { };
+			public static int[] ActionMenuItemView = new int[] { };
+			public static int[] ActionMenuView = new int[] { };
+			public static int[] ActionMode = new int[] { };
+			public static int[] ActivityChooserView = new int[] { };
+			public static int[] AlertDialog = new int[] { };
+			public static int[] AppCompatImageView = new int[] { };
+			public static int[] AppCompatSeekBar = new int[] { };
+			public static int[] AppCompatTextHelper = new int[] { };
+			public static int[] AppCompatTextView = new int[] { };
+			public static int[] AppCompatTheme = new int[] { };
+			public static int[] ButtonBarLayout = new int[] { };
+			public static int[] ColorStateListItem = new int[] { };
+			public static int[] CompoundButton = new int[] { };
+			public static int[] DrawerArrowToggle = new int[] { };
+			public static int[] FontFamily = new int[] { };
+			public static int[] FontFamilyFont = new int[] { };
+			public static int[] LinearLayoutCompat = new int[] { };
+			public static int[] LinearLayoutCompat_Layout = new int[] { };
+			public static int[] ListPopupWindow = new int[] { };
+			public static int[] MenuGroup = new int[] { };
+			public static int[] MenuItem = new int[] { };
+			public static int[] MenuView = new int[] { };
+			public static int[] PopupWindow = new int[] { };
+			public static int[] PopupWindowBackgroundState = new int[] { };
+			public static int[] RecycleListView = new int[] { };
+			public static int[] SearchView = new int[] { };
+			public static int[] Spinner = new int[] { };
+			public static int[] SwitchCompat = new int[] { };
+			public static int[] TextAppearance = new int[] { };
+			public static int[] Toolbar = new int[] { };
+			public static int[] View = new int[] { };
+			public static int[] ViewBackgroundHelper = new int[] { };
+			public static int[] ViewStubCompat = new int[] { };
+			
+			static Styleable() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Styleable() {
 			}
 		}
 	}

@@ -1,3 +1,5 @@
+[assembly: global::Android.Runtime.ResourceDesigner("OudDozanNew.Resource", IsApplication = true)]
+
 #pragma warning disable 1591
 
 namespace OudDozanNew {
