@@ -180,7 +180,7 @@ namespace Android.Views
             string Ref(string value, string prefix) => value.Substring(value.IndexOf('/') + 1);
             if (Attr("id") is string id) view.Id = device.Id("Id", Ref(id, "id"));
             if (Attr("visibility") is string v) view.Visibility = Enum.Parse<ViewStates>(v, true);
-            if (view is TextView t && Attr("text") is string text) t.Text = device.Text(text);
+            if (view is TextView t && Attr("text") is string text) t.Text = device.Resolve(text);
             if (view is ImageView i && Attr("src") is string src) i.SetImageResource(device.Id("Drawable", Ref(src, "drawable")));
             if (view is ViewGroup g)
                 foreach (var child in e.Elements()) g.AddView(Build(child));
@@ -265,7 +265,7 @@ namespace Android.Widget
             foreach (var e in XDocument.Load(device.File("menu", "Menu", menuRes)).Root.Elements("item"))
             {
                 string id = (string)e.Attribute(Device.AndroidNs + "id");
-                Items.Add(new Item(device.Id("Id", id.Substring(id.IndexOf('/') + 1)), device.Text((string)e.Attribute(Device.AndroidNs + "title"))));
+                Items.Add(new Item(device.Id("Id", id.Substring(id.IndexOf('/') + 1)), device.Resolve((string)e.Attribute(Device.AndroidNs + "title"))));
             }
         }
 

@@ -255,7 +255,7 @@ namespace Android
         }
 
         /// <summary>Resolves a text attribute: "@string/NAME" or a literal.</summary>
-        public string Text(string value) =>
+        internal string Resolve(string value) =>
             value != null && value.StartsWith("@string/") ? GetString(Id("String", value.Substring(8))) : value;
 
         public static short[] ReadWav(byte[] data, out int rate)

@@ -16,6 +16,7 @@ namespace OudDozanNew.Tests
         {
             // A new app process: the app's statics start over.
             MainActivity.automode = true;
+            MainActivity.recorder = null;
             SharedPreference.client = new HttpClient();
             var device = Device.Boot(typeof(MainActivity).Assembly, mic, ads);
             if (granted) device.Granted.Add(Manifest.Permission.RecordAudio);
@@ -33,6 +34,13 @@ namespace OudDozanNew.Tests
 
         public static string Text(this Device device, string id) =>
             device.Run(() => device.Top.FindViewById<Android.Widget.TextView>(device.Id("Id", id)).Text);
+
+        /// <summary>The note on the pager's current page.</summary>
+        public static string Note(this Device device) => device.Run(() =>
+        {
+            var pager = device.Top.Content.Find<Android.Support.V4.View.ViewPager>();
+            return pager.Page(pager.CurrentItem).Find<Android.Widget.TextView>().Text;
+        });
 
         /// <summary>A 16-bit PCM mono WAV file of a sine tone (0 Hz: silence).</summary>
         public static string Wav(double frequency, double seconds = 3, int rate = 8000)

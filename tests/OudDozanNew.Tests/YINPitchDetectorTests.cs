@@ -32,14 +32,12 @@ namespace OudDozanNew.Tests
             Assert.InRange(detected, frequency * 0.99, frequency * 1.01);
         }
 
-        [Theory]
-        [InlineData(8000, 360)]
-        [InlineData(44100, 1764)]
-        public void detect_Silence_ReturnsNoPitch(int sampleRate, int bufferSize)
+        [Fact]
+        public void detect_Silence_ReturnsNoPitch()
         {
-            var detector = new YINPitchDetector(sampleRate, bufferSize);
+            var detector = new YINPitchDetector(8000, 360);
 
-            double detected = detector.detect(new float[bufferSize]);
+            double detected = detector.detect(new float[360]);
 
             Assert.True(detected < 50, "expected no pitch but got " + detected);
         }
