@@ -66,7 +66,6 @@ namespace Android.App
         public void RunOnUiThread(Action action) => Device.OnUi(action);
         public void StartActivityForResult(Intent intent, int requestCode) => Device.Start(intent, this, requestCode);
         public void Finish() => Device.OnUi(() => Device.Finish(this));
-        public bool IsFinishing => Finished;
 
         public void SetResult(Result resultCode, Intent data)
         {
@@ -122,8 +121,6 @@ namespace Android.App
                 return this;
             }
 
-            public AlertDialog Create() => dialog;
-
             public AlertDialog Show()
             {
                 dialog.Show();
@@ -135,7 +132,7 @@ namespace Android.App
     }
 
     [Flags]
-    public enum NotificationDefaults { Sound = 1, Vibrate = 2, Lights = 4, All = -1 }
+    public enum NotificationDefaults { Sound = 1, Vibrate = 2 }
 
     public class Notification
     {
@@ -181,7 +178,7 @@ namespace Android.App
     }
 
     [Flags]
-    public enum PendingIntentFlags { OneShot = 0x40000000, UpdateCurrent = 0x8000000 }
+    public enum PendingIntentFlags { OneShot = 0x40000000 }
 
     public class PendingIntent
     {

@@ -7,11 +7,11 @@ using Android.Content;
 
 namespace Android.Media
 {
-    public enum AudioSource { Default = 0, Mic = 1 }
+    public enum AudioSource { Default = 0 }
 
-    public enum ChannelIn { Default = 1, Mono = 16 }
+    public enum ChannelIn { Default = 1 }
 
-    public enum Encoding { Default = 1, Pcm16bit = 2 }
+    public enum Encoding { Pcm16bit = 2 }
 
     public class AudioRecord
     {
@@ -100,7 +100,7 @@ namespace Android.Media
         }
     }
 
-    public enum RingtoneType { Ringtone = 1, Notification = 2, Alarm = 4 }
+    public enum RingtoneType { Notification = 2 }
 
     public class RingtoneManager
     {

@@ -16,8 +16,7 @@ namespace Android.Views
     [Flags]
     public enum GravityFlags
     {
-        NoGravity = 0, CenterHorizontal = 1, Left = 3, Right = 5, CenterVertical = 16, Center = 17,
-        Top = 48, Bottom = 80, Start = 8388611, End = 8388613
+        Center = 17, Top = 48, Bottom = 80
     }
 
     public class View : Java.Lang.Object
@@ -36,7 +35,6 @@ namespace Android.Views
         public ViewStates Visibility { get; set; }
         public int BackgroundResource { get; private set; }
         public ViewGroup.LayoutParams LayoutParameters { get; set; }
-        public ViewGroup Parent { get; internal set; }
         /// <summary>What the last OnDraw drew (the device's renderer stand-in).</summary>
         public Canvas Drawing { get; private set; }
         bool drawPending;
@@ -94,21 +92,13 @@ namespace Android.Views
 
         public List<View> Children { get; } = new List<View>();
 
-        public void AddView(View child)
-        {
-            Children.Add(child);
-            child.Parent = this;
-        }
+        public void AddView(View child) => Children.Add(child);
 
-        public void RemoveView(View child)
-        {
-            Children.Remove(child);
-            child.Parent = null;
-        }
+        public void RemoveView(View child) => Children.Remove(child);
 
         public class LayoutParams
         {
-            public const int MatchParent = -1, WrapContent = -2;
+            public const int MatchParent = -1;
             public LayoutParams(int width, int height) { Width = width; Height = height; }
             public int Width { get; set; }
             public int Height { get; set; }
@@ -177,11 +167,11 @@ namespace Android.Views
                 throw new InvalidOperationException("Binary XML file: Error inflating class " + e.Name.LocalName);
             var view = make(context);
             string Attr(string name) => (string)e.Attribute(Device.AndroidNs + name);
-            string Ref(string value, string prefix) => value.Substring(value.IndexOf('/') + 1);
-            if (Attr("id") is string id) view.Id = device.Id("Id", Ref(id, "id"));
+            string Ref(string value) => value.Substring(value.IndexOf('/') + 1);
+            if (Attr("id") is string id) view.Id = device.Id("Id", Ref(id));
             if (Attr("visibility") is string v) view.Visibility = Enum.Parse<ViewStates>(v, true);
             if (view is TextView t && Attr("text") is string text) t.Text = device.Resolve(text);
-            if (view is ImageView i && Attr("src") is string src) i.SetImageResource(device.Id("Drawable", Ref(src, "drawable")));
+            if (view is ImageView i && Attr("src") is string src) i.SetImageResource(device.Id("Drawable", Ref(src)));
             if (view is ViewGroup g)
                 foreach (var child in e.Elements()) g.AddView(Build(child));
             return view;

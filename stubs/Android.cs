@@ -36,7 +36,6 @@ namespace Android
         public static class Permission
         {
             public const string RecordAudio = "android.permission.RECORD_AUDIO";
-            public const string Internet = "android.permission.INTERNET";
         }
     }
 }

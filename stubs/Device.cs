@@ -128,8 +128,8 @@ namespace Android
             if (OnUiThread) return f();
             var done = new TaskCompletionSource<T>(TaskCreationOptions.RunContinuationsAsynchronously);
             Post(() => { try { done.SetResult(f()); } catch (Exception e) { done.SetException(e); } });
-            if (!done.Task.Wait(30000)) throw new TimeoutException("the UI thread did not answer");
-            return done.Task.Result;
+            if (!((IAsyncResult)done.Task).AsyncWaitHandle.WaitOne(30000)) throw new TimeoutException("the UI thread did not answer");
+            return done.Task.GetAwaiter().GetResult();
         }
 
         public void Run(Action a) => Run(() => { a(); return 0; });
@@ -371,7 +371,7 @@ namespace Android
         {
             if (!(Service("com.google.firebase.MESSAGING_EVENT") is Firebase.Messaging.FirebaseMessagingService service))
                 return "the app has no messaging service";
-            service.OnMessageReceived(new Firebase.Messaging.RemoteMessage("/topics/" + string.Join(",", Topics), data));
+            service.OnMessageReceived(new Firebase.Messaging.RemoteMessage(Topics.Count > 0 ? "/topics/" + Topics[0] : "console", data));
             return "ok";
         }
 

@@ -30,7 +30,6 @@ namespace Android.Gms.Ads
     {
         public virtual void OnAdLoaded() { }
         public virtual void OnAdFailedToLoad(int errorCode) { }
-        public virtual void OnAdOpened() { }
         public virtual void OnAdClosed() { }
     }
 
@@ -68,7 +67,6 @@ namespace Android.Gms.Ads
             if (!IsLoaded) return;
             IsLoaded = false;
             context.Device.Interstitial = this;
-            AdListener?.OnAdOpened();
         });
     }
 }
