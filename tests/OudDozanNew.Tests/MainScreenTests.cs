@@ -12,7 +12,7 @@ namespace OudDozanNew.Tests
         public void MainActivity_InflatesActivityMainWithTheProjectsStrings()
         {
             var device = Phone.Boot();
-            device.Main();
+            device.StartMain();
 
             Assert.Equal("Auto", device.Text("txt_auto_man"));
             Assert.Equal("Recording", device.Text("txtRec"));
@@ -31,7 +31,7 @@ namespace OudDozanNew.Tests
         public void AutoTuning_ShowsFrequencyNoteAndGuidance(double tone, string frequency, string state)
         {
             var device = Phone.Boot(Phone.Wav(tone), granted: true, toured: true);
-            var main = device.Main();
+            var main = device.StartMain();
 
             Assert.True(device.WaitUntil(() => main.txtFrequency.Text == frequency && main.txtState.Text == state), device.Look());
             if (tone == 440)
@@ -46,7 +46,7 @@ namespace OudDozanNew.Tests
         public void ImgSound_TurnsTheInTuneSoundOn()
         {
             var device = Phone.Boot(Phone.Wav(440), granted: true, toured: true);
-            var main = device.Main();
+            var main = device.StartMain();
             Assert.True(device.WaitUntil(() => main.txtState.Text == "In tune"));
             Assert.Empty(device.Sounds);
 
@@ -60,7 +60,7 @@ namespace OudDozanNew.Tests
         public void ManualMode_MeasuresAgainstTheChosenPagesNote()
         {
             var device = Phone.Boot(Phone.Wav(440), granted: true, toured: true);
-            var main = device.Main();
+            var main = device.StartMain();
             Assert.True(device.WaitUntil(() => device.Note() == "La"));
 
             device.Tap("txt_auto_man");
@@ -75,7 +75,7 @@ namespace OudDozanNew.Tests
         public void TxtMode_SwitchesTheWaveToNumbers()
         {
             var device = Phone.Boot(Phone.Wav(440), granted: true, toured: true);
-            var main = device.Main();
+            var main = device.StartMain();
             var wave = device.Run(() => main.Content.Find<DrawShape>());
             Assert.True(device.WaitUntil(() => wave.Drawing?.Lines == 359));
 
@@ -90,7 +90,7 @@ namespace OudDozanNew.Tests
         public void Stopwatch_CountsFromTheStartOfTuning()
         {
             var device = Phone.Boot(granted: true, toured: true);
-            device.Main();
+            device.StartMain();
 
             Assert.True(device.WaitUntil(() => device.Text("txttime") == "0:02", 4000));
         }

@@ -11,7 +11,7 @@ namespace OudDozanNew.Tests
         public void Deny_ShowsTheToastAndRecordsNothing()
         {
             var device = Phone.Boot(Phone.Wav(440));
-            device.Main();
+            device.StartMain();
             Assert.True(device.WaitUntil(() => device.Request != null));
 
             device.Press("deny");
@@ -25,7 +25,7 @@ namespace OudDozanNew.Tests
         public void Allow_StartsTuningAndTheTourOnce()
         {
             var device = Phone.Boot(Phone.Wav(440));
-            var main = device.Main();
+            var main = device.StartMain();
             Assert.True(device.WaitUntil(() => device.Request != null));
 
             device.Press("allow");
@@ -41,7 +41,7 @@ namespace OudDozanNew.Tests
             Assert.Null(device.Showcase);
             Assert.False(SharedPreference.GetFirstTime());
 
-            main = device.Main();
+            main = device.StartMain();
             Assert.True(device.WaitUntil(() => main.txtFrequency.Text == "440.0"));
             Assert.Null(device.Showcase);
             Assert.Null(device.Request);

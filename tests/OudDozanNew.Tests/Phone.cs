@@ -25,7 +25,7 @@ namespace OudDozanNew.Tests
         }
 
         /// <summary>Starts MainActivity and waits until its screen is up.</summary>
-        public static MainActivity Main(this Device device)
+        public static MainActivity StartMain(this Device device)
         {
             device.Launch(typeof(MainActivity));
             Assert.True(device.WaitUntil(() => device.Top is MainActivity));

@@ -12,7 +12,7 @@ namespace OudDozanNew.Tests
             var device = Phone.Boot();
             device.Preferences[AndroidPlaystoreAudit.UsesKey] = usesBefore;
             device.Preferences[AndroidPlaystoreAudit.FirstUseKey] = DateTime.UtcNow.AddDays(-daysSinceFirstUse).Ticks;
-            device.Main();
+            device.StartMain();
             if (!device.WaitUntil(() => device.Dialogs.Exists(d => d.Title == "Rate this app"), 1000)) return false;
             device.Press("positive");
             Assert.True(device.WaitUntil(() => device.Opened.Contains("market://details?id=com.example.oudtuner")));

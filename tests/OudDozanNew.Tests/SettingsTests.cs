@@ -9,7 +9,7 @@ namespace OudDozanNew.Tests
         static (Device, MainActivity) OpenSettings(double tone = 440)
         {
             var device = Phone.Boot(Phone.Wav(tone), granted: true, toured: true);
-            var main = device.Main();
+            var main = device.StartMain();
             device.Tap("img_sett");
             Assert.True(device.WaitUntil(() => device.Top is ActivitySettings));
             return (device, main);

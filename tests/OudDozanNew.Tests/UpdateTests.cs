@@ -21,7 +21,7 @@ namespace OudDozanNew.Tests
             try
             {
                 var device = Phone.Boot();
-                device.Main();
+                device.StartMain();
                 device.WaitUntil(() => device.Dialogs.Count > 0, 3000);
                 return device;
             }
