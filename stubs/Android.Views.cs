@@ -167,11 +167,10 @@ namespace Android.Views
                 throw new InvalidOperationException("Binary XML file: Error inflating class " + e.Name.LocalName);
             var view = make(context);
             string Attr(string name) => (string)e.Attribute(Device.AndroidNs + name);
-            string Ref(string value) => value.Substring(value.IndexOf('/') + 1);
-            if (Attr("id") is string id) view.Id = device.Id("Id", Ref(id));
+            if (Attr("id") is string id) view.Id = device.Ref("Id", id);
             if (Attr("visibility") is string v) view.Visibility = Enum.Parse<ViewStates>(v, true);
             if (view is TextView t && Attr("text") is string text) t.Text = device.Resolve(text);
-            if (view is ImageView i && Attr("src") is string src) i.SetImageResource(device.Id("Drawable", Ref(src)));
+            if (view is ImageView i && Attr("src") is string src) i.SetImageResource(device.Ref("Drawable", src));
             if (view is ViewGroup g)
                 foreach (var child in e.Elements()) g.AddView(Build(child));
             return view;
@@ -254,8 +253,7 @@ namespace Android.Widget
             var device = context.Device;
             foreach (var e in XDocument.Load(device.File("menu", "Menu", menuRes)).Root.Elements("item"))
             {
-                string id = (string)e.Attribute(Device.AndroidNs + "id");
-                Items.Add(new Item(device.Id("Id", id.Substring(id.IndexOf('/') + 1)), device.Resolve((string)e.Attribute(Device.AndroidNs + "title"))));
+                Items.Add(new Item(device.Ref("Id", (string)e.Attribute(Device.AndroidNs + "id")), device.Resolve((string)e.Attribute(Device.AndroidNs + "title"))));
             }
         }
 

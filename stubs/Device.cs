@@ -256,7 +256,10 @@ namespace Android
 
         /// <summary>Resolves a text attribute: "@string/NAME" or a literal.</summary>
         internal string Resolve(string value) =>
-            value != null && value.StartsWith("@string/") ? GetString(Id("String", value.Substring(8))) : value;
+            value != null && value.StartsWith("@string/") ? GetString(Ref("String", value)) : value;
+
+        /// <summary>The id of a resource reference such as "@+id/NAME" or "@drawable/NAME".</summary>
+        internal int Ref(string kind, string reference) => Id(kind, reference.Substring(reference.IndexOf('/') + 1));
 
         public static short[] ReadWav(byte[] data, out int rate)
         {
