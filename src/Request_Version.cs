@@ -17,12 +17,8 @@ namespace OudDozanNew
         /// <returns></returns>
         public async Task<string> Get_version()
         {
-            // The shared client is reconfigured per call; changing BaseAddress or Timeout after it
-            // has sent a request throws, which the catch below turns into "N".
             Uri url = new Uri(SharedPreference.url + "api/AppVersions/GetLastVersion");
             SharedPreference.client.DefaultRequestHeaders.Clear();
-            SharedPreference.client.BaseAddress = url;
-            SharedPreference.client.Timeout = TimeSpan.FromSeconds(25);
             HttpRequestMessage requestmsg = new HttpRequestMessage(HttpMethod.Get, url);
             try
             {

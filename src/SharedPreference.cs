@@ -88,9 +88,10 @@ namespace OudDozanNew
 
 
         /// <summary>
-        /// One client is shared by every request so its settings apply to all of them.
+        /// One client is shared by every request; its timeout is set once, here, as it may not
+        /// change after the first request.
         /// </summary>
-        public static HttpClient client = new HttpClient();
+        public static HttpClient client = new HttpClient { Timeout = System.TimeSpan.FromSeconds(25) };
         public static string url = "http://api.tuner.example/";
 
 

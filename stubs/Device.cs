@@ -193,6 +193,7 @@ namespace Android
             bool wasTop = Top == activity;
             Stack.Remove(activity);
             activity.Finished = true;
+            if (Showcase?.Step?.Owner == activity) Showcase = null; // the tour step closes with its window
             if (activity.Caller != null && Stack.Contains(activity.Caller))
                 activity.Caller.ActivityResult(activity.RequestCode, activity.ResultCode, activity.ResultData);
             if (resumeNext && wasTop && Top != null) Top.Resume();

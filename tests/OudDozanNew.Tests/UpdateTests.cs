@@ -20,7 +20,7 @@ namespace OudDozanNew.Tests
             HttpClient.DefaultProxy = new WebProxy(server.Url);
             try
             {
-                var device = Phone.Boot();
+                var device = Phone.Boot(granted: true, toured: true);
                 device.StartMain();
                 device.WaitUntil(() => device.Dialogs.Count > 0, 3000);
                 return device;
@@ -40,6 +40,22 @@ namespace OudDozanNew.Tests
             device.Press("positive");
             Assert.True(device.WaitUntil(() => device.Opened.Contains("https://downloads.tuner.example/new.apk")));
             Assert.Empty(device.Dialogs);
+        }
+
+        [Fact]
+        public void RestartedMainScreen_AsksAgainOnTheSameClient()
+        {
+            var device = StartWithServer("2");
+            var first = device.Run(() => device.Top);
+            device.Press("negative");
+
+            Assert.Equal("ok", device.Tap("img_sett"));
+            Assert.True(device.WaitUntil(() => device.Top is ActivitySettings));
+            device.Tap("layoutLang");
+            Assert.Equal("ok", device.Choose("item_sp"));
+
+            Assert.True(device.WaitUntil(() => device.Top is MainActivity top && top != first));
+            Assert.True(device.WaitUntil(() => device.Dialogs.Count == 1, 3000), device.Look());
         }
 
         [Fact]

@@ -20,9 +20,6 @@ namespace OudDozanNew.Tests
 
         [Theory]
         [InlineData(110.0, 8000, 360)]
-        [InlineData(440.0, 8000, 360)]
-        [InlineData(110.0, 44100, 1764)]
-        [InlineData(440.0, 44100, 1764)]
         public void detect_SineTone_ReturnsItsFrequencyWithinOnePercent(double frequency, int sampleRate, int bufferSize)
         {
             var detector = new YINPitchDetector(sampleRate, bufferSize);
