@@ -193,25 +193,25 @@ namespace OudDozanNew
                     {
                         case Resource.Id.item_en:
                             SharedPreference.SetUsedNote(0);
-                            txtNotetType.Text = GetString(Resource.String.ENG);
+                            txtlang.Text = GetString(Resource.String.ENG);
                             SharedPreference.set_lang("en");
                             break;
 
                         case Resource.Id.item_ar:
                             SharedPreference.SetUsedNote(1);
-                            txtNotetType.Text = GetString(Resource.String.ARA);
+                            txtlang.Text = GetString(Resource.String.ARA);
                             SharedPreference.set_lang("ar");
                             break;
 
                         case Resource.Id.item_sp:
                             SharedPreference.SetUsedNote(2);
-                            txtNotetType.Text = GetString(Resource.String.SPA);
+                            txtlang.Text = GetString(Resource.String.SPA);
                             SharedPreference.set_lang("es");
                             break;
 
                         case Resource.Id.item_tu:
                             SharedPreference.SetUsedNote(2);
-                            txtNotetType.Text = GetString(Resource.String.TUR);
+                            txtlang.Text = GetString(Resource.String.TUR);
                             SharedPreference.set_lang("tr");
                             break;
 

@@ -268,7 +268,7 @@ namespace OudDozanNew
                     break;
                 }
 
-                recorder.Read(audioBuffer, 0, audioBuffer.Length);
+                recorder?.Read(audioBuffer, 0, audioBuffer.Length);
                 floatBuffer = pcmconvertor.convert(audioBuffer);
                 lastfrequency = (float)detector.detect(floatBuffer);
 
@@ -334,7 +334,7 @@ namespace OudDozanNew
                         {
                             txtFrequency.Text = txtFrequency.Text = "" + lastfrequency;
                             txtDeferince.Text = "";
-                            view.update(floatBuffer, lastfrequency, 480, noteFinder.getFreqIndex(), true, mode);
+                            view.update(floatBuffer, lastfrequency, 480, manualNoteFinder.getFreqIndex(), false, mode);
                             deferince_text(0, false);
 
 
@@ -633,6 +633,7 @@ namespace OudDozanNew
             };
 
             _player = new MediaPlayer();
+            _player.Release();
             _player = MediaPlayer.Create(this, Resource.Raw.oudsound); //sin sound
             Request_update();// dowonload updated version
 

@@ -24,7 +24,7 @@ namespace OudDozanNew
             if (errorCode == 3 && count < 10)
             {
                 count++;
-                AdRequest request = new AdRequest.Builder().AddTestDevice("YOUR_TEST_DEVICE_ID").Build();
+                AdRequest request = req;
                 adview.AdListener = this;
                 adview.LoadAd(request);
             }

@@ -74,12 +74,13 @@ namespace OudDozanNew
             StartActivity(new Intent(this, typeof(MainActivity)));
         }
         /// <summary>
-        /// The ad is created and requested on every resume, so returning to this screen starts
-        /// another load and another five-second wait.
+        /// The ad is created and requested on the first resume only, so returning to this screen,
+        /// as when the shown ad closes, starts no second load and no second five-second wait.
         /// </summary>
         protected override void OnResume()
         {
             base.OnResume();
+            if (mInterstitialAd != null) return;
 
             mInterstitialAd = new InterstitialAd(this);
             Android.Gms.Ads.MobileAds.Initialize(this, "YOUR_ADMOB_APP_ID");

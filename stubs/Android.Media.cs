@@ -92,6 +92,8 @@ namespace Android.Media
 
         public bool IsPlaying => DateTime.UtcNow < playingUntil;
 
+        public void Release() => name = null;
+
         public void Start()
         {
             if (name == null) throw new InvalidOperationException("start called in state 1: no data source");

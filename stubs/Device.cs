@@ -348,7 +348,7 @@ namespace Android
 
         public string Back() => Run(() =>
         {
-            if (Interstitial != null) { var ad = Interstitial; Interstitial = null; ad.AdListener?.OnAdClosed(); }
+            if (Interstitial != null) { var ad = Interstitial; Interstitial = null; Top?.Resume(); ad.AdListener?.OnAdClosed(); } // the screen under the ad resumes
             else if (Request != null) Request.Answer(false);
             else if (Dialogs.Count > 0) Dialogs.Last().Dismiss();
             else if (Popup != null) Popup = null;

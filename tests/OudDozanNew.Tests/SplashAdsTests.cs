@@ -28,7 +28,7 @@ namespace OudDozanNew.Tests
         }
 
         [Fact]
-        public void Fill_ShowsTheBannerAndClosingTheInterstitialLeadsToTheMainScreen()
+        public void Fill_ShowsTheBannerAndClosingTheInterstitialLeadsToOneMainScreen()
         {
             var device = Phone.Boot(ads: true, granted: true, toured: true);
             device.Launch();
@@ -39,6 +39,11 @@ namespace OudDozanNew.Tests
 
             Assert.True(device.WaitUntil(() => device.Top is MainActivity && AdView(device).Visibility == ViewStates.Visible));
             Assert.Equal(new[] { 1, 1, 0 }, device.AdRequests["banner"]);
+
+            // The splash resumed under the closed ad: no second ad and no second main screen.
+            Thread.Sleep(6000);
+            Assert.True(device.Run(() => device.Interstitial == null && device.Stack.Count == 1));
+            Assert.Equal(1, device.AdRequests["interstitial"][0]);
         }
     }
 }
