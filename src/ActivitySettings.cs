@@ -30,7 +30,7 @@ namespace OudDozanNew
             // system locale as it is.
             if (!string.IsNullOrEmpty(SharedPreference.get_lang()))
             {
-                Java.Util.Locale.Default = new Java.Util.Locale(SharedPreference.get_lang().ToString());
+                Java.Util.Locale.Default = new Java.Util.Locale(SharedPreference.get_lang());
                 Android.Content.Res.Configuration config = new Android.Content.Res.Configuration();
                 config.Locale = Java.Util.Locale.Default;
                 Resources.UpdateConfiguration(config, BaseContext.Resources.DisplayMetrics);
@@ -44,7 +44,7 @@ namespace OudDozanNew
             // GetString below resolve in the chosen language.
             if (!string.IsNullOrEmpty(SharedPreference.get_lang()))
             {
-                Java.Util.Locale.Default = new Java.Util.Locale(SharedPreference.get_lang().ToString());
+                Java.Util.Locale.Default = new Java.Util.Locale(SharedPreference.get_lang());
                 Android.Content.Res.Configuration config = new Android.Content.Res.Configuration();
                 config.Locale = Java.Util.Locale.Default;
                 Resources.UpdateConfiguration(config, BaseContext.Resources.DisplayMetrics);

@@ -58,7 +58,7 @@ namespace OudDozanNew
 
         public override void DestroyItem(ViewGroup container, int position, Java.Lang.Object objectValue)
         {
-            (container as ViewPager).RemoveView((View)objectValue);
+            container.RemoveView((View)objectValue);
         }
     }
 }

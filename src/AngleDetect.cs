@@ -22,14 +22,14 @@ namespace OudDozanNew
                     // positive.
                     range = (float)ArrayNoteFinder.noteFrequencies[index] - (float)ArrayNoteFinder.noteFrequencies[index + 1];
                     range /= 2;
-                    angle = (float)114.7 - (deferince / range * (float)-114.7);
+                    angle = 114.7f - (deferince / range * -114.7f);
                   
                 }
                 else
                 {
                     range = (float)ArrayNoteFinder.noteFrequencies[index - 1] - (float)ArrayNoteFinder.noteFrequencies[index];
                     range /= 2;
-                    angle = (deferince / range *  (float)114.7) + (float)114.7;
+                    angle = (deferince / range *  114.7f) + 114.7f;
                   
                 }
             }
@@ -45,14 +45,14 @@ namespace OudDozanNew
                 {
                     range = (float)ManualNoteFinder.HarmoniesList[index] - (float)ManualNoteFinder.HarmoniesList[index + 1];
                     range /= 2;
-                    angle =  (float)114.7 - (deferince / range * (float)-114.7);
+                    angle =  114.7f - (deferince / range * -114.7f);
 
                 }
                 else
                 {
                     range = (float)ManualNoteFinder.HarmoniesList[index - 1] - (float)ManualNoteFinder.HarmoniesList[index];
                     range /= 2;
-                    angle = (deferince / range * (float)114.7) + (float)114.7;
+                    angle = (deferince / range * 114.7f) + 114.7f;
 
                 }
             }

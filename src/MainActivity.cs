@@ -215,14 +215,13 @@ namespace OudDozanNew
         private void voiceinAsync()
         {
 
-            var sampleRate = this.getValidSampleRates();//
+            var sampleRate = this.getValidSampleRates();
             var minBufferSize = AudioRecord.GetMinBufferSize(sampleRate, ChannelIn.Default, Android.Media.Encoding.Pcm16bit);
-            var myBufferSize = minBufferSize;
             recorder = new AudioRecord(AudioSource.Default,
                                             sampleRate,
                                             ChannelIn.Default,
                                             Android.Media.Encoding.Pcm16bit,
-                                            myBufferSize);
+                                            minBufferSize);
 
             SharedPreference.ConcertFreq = SharedPreference.GetConcert();
             RunOnUiThread(() =>
@@ -332,7 +331,7 @@ namespace OudDozanNew
                         }
                         else
                         {
-                            txtFrequency.Text = txtFrequency.Text = "" + lastfrequency;
+                            txtFrequency.Text = "" + lastfrequency;
                             txtDeferince.Text = "";
                             view.update(floatBuffer, lastfrequency, 480, manualNoteFinder.getFreqIndex(), false, mode);
                             deferince_text(0, false);
@@ -524,12 +523,11 @@ namespace OudDozanNew
             {
 
                 Java.Util.Locale.Default = new Locale(SharedPreference.get_lang());
-                var gContext = this;
                 var localeConfiguration = new Configuration();
                 localeConfiguration.Locale = Locale.Default;
                 Resources
                     .UpdateConfiguration(localeConfiguration,
-                        gContext.BaseContext.Resources.DisplayMetrics);
+                        BaseContext.Resources.DisplayMetrics);
 
             }
             //add differen notes
@@ -650,12 +648,11 @@ namespace OudDozanNew
             {
               
                 Java.Util.Locale.Default = new Locale(SharedPreference.get_lang());
-                var gContext = this;
                 var localeConfiguration = new Configuration();
                 localeConfiguration.Locale = Locale.Default;
                 Resources
                     .UpdateConfiguration(localeConfiguration,
-                        gContext.BaseContext.Resources.DisplayMetrics);
+                        BaseContext.Resources.DisplayMetrics);
 
             }
 
@@ -720,7 +717,7 @@ namespace OudDozanNew
         {
 
             //concert var
-            double coef = System.Convert.ToDouble(SharedPreference.GetConcert() / 440.0);
+            double coef = SharedPreference.GetConcert() / 440.0;
 
 
             for (int i = 0; i < SubnoteFrequencies.Length; i++)
@@ -790,10 +787,8 @@ namespace OudDozanNew
             }
             //decide near note to play sounds
             noteName = noteNames[frequencyIndex % noteNames.Length];
-            noteindex = (frequencyIndex) % noteNames.Length;
-            var diff = frequency - noteFrequencies[frequencyIndex];
-
-            percentDiff = (float)diff;
+            noteindex = frequencyIndex % noteNames.Length;
+            percentDiff = (float)(frequency - noteFrequencies[frequencyIndex]);
         }
 
         public string getNoteName()

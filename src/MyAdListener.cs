@@ -24,9 +24,8 @@ namespace OudDozanNew
             if (errorCode == 3 && count < 10)
             {
                 count++;
-                AdRequest request = req;
                 adview.AdListener = this;
-                adview.LoadAd(request);
+                adview.LoadAd(req);
             }
         }
 

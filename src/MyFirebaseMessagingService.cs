@@ -157,12 +157,11 @@ namespace OudDozanNew
                 if (dict.Any(x => x.Key.Equals(property.Name, StringComparison.InvariantCultureIgnoreCase)))
                 {
                     var proInfo = dict.First(x => x.Key.Equals(property.Name, StringComparison.InvariantCultureIgnoreCase));
-                    Type t1 = t.GetType().GetProperty(property.Name).PropertyType;
                     // Nullable properties are converted to their underlying type, since ChangeType
                     // cannot target Nullable directly.
-                    var safeType = Nullable.GetUnderlyingType(t1) ?? t1;
+                    var safeType = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
                     var safeValue = Convert.ChangeType(proInfo.Value, safeType);
-                    t.GetType().GetProperty(property.Name).SetValue(t, safeValue, null);
+                    property.SetValue(t, safeValue, null);
                 }
             }
 

@@ -27,8 +27,7 @@ namespace OudDozanNew
                     if (responsemessage.IsSuccessStatusCode == true)
                         using (HttpContent content = responsemessage.Content)
                         {
-                            var data = await content.ReadAsStringAsync();
-                            return data;
+                            return await content.ReadAsStringAsync();
                         }
                     else
                     {

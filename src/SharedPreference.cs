@@ -26,9 +26,7 @@ namespace OudDozanNew
         public static int GetConcert()
         {
             ISharedPreferences preferences = PreferenceManager.GetDefaultSharedPreferences(Application.Context);
-            var id = preferences.GetInt("GetConcert", 440);
-
-            return id;
+            return preferences.GetInt("GetConcert", 440);
         }
 
         /// <summary>
@@ -45,9 +43,7 @@ namespace OudDozanNew
         public static string get_lang()
         {
             ISharedPreferences preferences = PreferenceManager.GetDefaultSharedPreferences(Application.Context);
-            var id = preferences.GetString("set_lang","");
-
-            return id;
+            return preferences.GetString("set_lang","");
         }
 
         public static void SetUsedNote(int value)
@@ -63,9 +59,7 @@ namespace OudDozanNew
         public static int GetUsedNote()
         {
             ISharedPreferences preferences = PreferenceManager.GetDefaultSharedPreferences(Application.Context);
-            var id = preferences.GetInt("SetUsedNote", 1);
-
-            return id;
+            return preferences.GetInt("SetUsedNote", 1);
         }
 
         public static void SetFirstTime(bool value)
@@ -81,9 +75,7 @@ namespace OudDozanNew
         public static bool GetFirstTime()
         {
             ISharedPreferences preferences = PreferenceManager.GetDefaultSharedPreferences(Application.Context);
-            var id = preferences.GetBoolean("SetFirstTime", true);
-
-            return id;
+            return preferences.GetBoolean("SetFirstTime", true);
         }
 
 

@@ -34,20 +34,16 @@ namespace OudDozanNew
         {
             _flow = new ShowCaseQueue();
           
-            var c = 0;
             foreach(var focus  in focuses)
             {
-                var d = new ShowcaseView.Interfaces.ShowCaseView.Builder()
+                _flow.Add(new ShowcaseView.Interfaces.ShowCaseView.Builder()
                          .Context(context)
                          .FocusOn(focus.view)
                          .Title(focus.title)
                          .CloseOnTouch(true)
                          .TitleGravity((int)focus.gravity)
                          .BackgroundColor(Android.Graphics.Color.ParseColor("#dd000000"))
-                         .Build();
-
-                _flow.Add(d);
-                c++;
+                         .Build());
 
             }
 
