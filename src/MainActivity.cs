@@ -414,7 +414,7 @@ namespace OudDozanNew
 
 
 
-            if ((int)Android.OS.Build.VERSION.SdkInt >= 23)
+            if (Android.OS.Build.VERSION.SdkInt >= BuildVersionCodes.M)
             {
 
 

@@ -16,12 +16,12 @@ namespace OudDozanNew
         }
 
         /// <summary>
-        /// Retries only on error code 3, at most ten times in total for this listener; other errors
-        /// stop loading.
+        /// Retries only on no fill (error code 3), at most ten times in total for this listener;
+        /// other errors stop loading.
         /// </summary>
         public override void OnAdFailedToLoad(int errorCode)
         {
-            if (errorCode == 3 && count < 10)
+            if (errorCode == AdRequest.ErrorCodeNoFill && count < 10)
             {
                 count++;
                 adview.AdListener = this;
