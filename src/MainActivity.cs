@@ -39,7 +39,7 @@ namespace OudDozanNew
     public class MainActivity : AppCompatActivity, ViewPager.IPageTransformer, IRunnable
     {
         private FirebaseAnalytics mFirebaseAnalytics;
-        private AdapterPagerNotes adapter_Banner;
+        private AdapterPagerNotes adapter_Notes;
         public ViewPager pager;
         private static Thread thread;
         public static AudioRecord recorder;
@@ -123,12 +123,12 @@ namespace OudDozanNew
 
         public void init_adapter()
         {
-            adapter_Banner = new AdapterPagerNotes(this, StaticNotes.NoteContainer[SharedPreference.GetUsedNote()]);
+            adapter_Notes = new AdapterPagerNotes(this, StaticNotes.NoteContainer[SharedPreference.GetUsedNote()]);
             pager = FindViewById<ViewPager>(Resource.Id.pager);
             pager.OffscreenPageLimit = 4;
-            pager.Adapter = adapter_Banner;
+            pager.Adapter = adapter_Notes;
             pager.SetPageTransformer(false, this);
-            adapter_Banner.NotifyDataSetChanged();
+            adapter_Notes.NotifyDataSetChanged();
         }
 
         //stop watch

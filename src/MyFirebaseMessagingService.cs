@@ -156,11 +156,11 @@ namespace OudDozanNew
             {
                 if (dict.Any(x => x.Key.Equals(property.Name, StringComparison.InvariantCultureIgnoreCase)))
                 {
-                    var proInfo = dict.First(x => x.Key.Equals(property.Name, StringComparison.InvariantCultureIgnoreCase));
+                    var entry = dict.First(x => x.Key.Equals(property.Name, StringComparison.InvariantCultureIgnoreCase));
                     // Nullable properties are converted to their underlying type, since ChangeType
                     // cannot target Nullable directly.
                     var safeType = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
-                    var safeValue = Convert.ChangeType(proInfo.Value, safeType);
+                    var safeValue = Convert.ChangeType(entry.Value, safeType);
                     property.SetValue(t, safeValue, null);
                 }
             }

@@ -27,18 +27,18 @@ namespace OudDozanNew
         /// </summary>
         private class AdListener : Android.Gms.Ads.AdListener
         {
-            SplashActivity that;
+            SplashActivity splash;
 
-            public AdListener(SplashActivity t)
+            public AdListener(SplashActivity splash)
             {
-                that = t;
+                this.splash = splash;
             }
 
             public override void OnAdLoaded()
             {
                 try
                 {
-                    that.loaded = true;
+                    splash.loaded = true;
                 }
                 catch
                 {
@@ -56,7 +56,7 @@ namespace OudDozanNew
             /// </summary>
             public override void OnAdClosed()
             {
-                that.BeginSecondActivity();
+                splash.BeginSecondActivity();
             }
         }
 
