@@ -5,7 +5,7 @@ using Xunit;
 
 namespace OudDozanNew.Tests
 {
-    /// <summary>Jobs 3 to 7: the main screen as the device starts it, tuning a tone from the microphone.</summary>
+    /// <summary>The main screen as the device starts it, tuning a tone from the microphone.</summary>
     public class MainScreenTests
     {
         [Fact]

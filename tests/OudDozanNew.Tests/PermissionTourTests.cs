@@ -4,7 +4,7 @@ using Xunit;
 
 namespace OudDozanNew.Tests
 {
-    /// <summary>Jobs 2 and 9: the microphone permission asked at start, and the first-run tour.</summary>
+    /// <summary>The microphone permission asked at start, and the first-run tour.</summary>
     public class PermissionTourTests
     {
         [Fact]

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace OudDozanNew.Tests
 {
-    /// <summary>Jobs 15 and 16: Firebase messages and tokens, delivered to the app's services.</summary>
+    /// <summary>Firebase messages and tokens, delivered to the app's services.</summary>
     public class PushTests
     {
         static Dictionary<string, string> Data(params string[] pairs)

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace OudDozanNew.Tests
 {
-    /// <summary>Job 18: the rating prompt after 15 uses and 5 days.</summary>
+    /// <summary>The rating prompt after 15 uses and 5 days.</summary>
     public class RatingTests
     {
         static bool PromptOnStart(int usesBefore, int daysSinceFirstUse)

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace OudDozanNew.Tests
 {
-    /// <summary>Jobs 10 to 14: the settings screen opened from the main screen.</summary>
+    /// <summary>The settings screen opened from the main screen.</summary>
     public class SettingsTests
     {
         static (Device, MainActivity) OpenSettings(double tone = 440)

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace OudDozanNew.Tests
 {
-    /// <summary>Jobs 1 and 17: the splash, the interstitial, and the banner's retries.</summary>
+    /// <summary>The splash, the interstitial, and the banner's retries.</summary>
     public class SplashAdsTests
     {
         static View AdView(Device device) => device.Run(() => device.Top.FindViewById<View>(device.Id("Id", "adView")));

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace OudDozanNew.Tests
 {
-    /// <summary>Job 8: the update check against the version server stand-in, reached as the phone's proxy.</summary>
+    /// <summary>The update check against the version server stand-in, reached as the phone's proxy.</summary>
     public class UpdateTests
     {
         static Device StartWithServer(string versionNumber)
